@@ -614,6 +614,7 @@ namespace Iconic
 	this.Cursor = System.Windows.Forms.Cursors.Default;
 	this.Name = "MainForm";
 	this.Text = "MainForm";
+	this.Closing += new System.ComponentModel.CancelEventHandler(this.MainForm_Closing);
 	this.PIcon.ResumeLayout(false);
 	this.gbIcon1.ResumeLayout(false);
 	((System.ComponentModel.ISupportInitialize)(this.dataGrid1)).EndInit();
