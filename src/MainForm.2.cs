@@ -778,7 +778,7 @@ namespace Iconic
 		{
 			// The slot buttons share this handler. Clicking a placed icon reopens the category it
 			// came from.
-			ActivateBaseForm(((CImageButton)sender).iconInf.Category);
+			ActivateBaseForm(((IconicInformation)list[Array.IndexOf(messageArray, sender)]).Category);
 		}
 
 		public void SetImage(CImageButton cib)
