@@ -763,10 +763,10 @@ namespace Iconic
 			// is removed here.
 			list.RemoveAt(cursorPosition-1);			
 			// Reuses the left-arrow logic to move the cursor back one slot and disable Left and
-			// Delete when it reaches 0. This must run before nrSetImages drops, since that logic
-			// compares against the old count.
-			btLeft_Click(this, e);
+			// Delete when it reaches 0. This runs after nrSetImages drops, so that Right is enabled
+			// only when an icon is left after the cursor.
 			nrSetImages--;
+			btLeft_Click(this, e);
 			if (nrSetImages == 0)
 			{
 				btRight.Enabled = false;
