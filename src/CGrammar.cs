@@ -66,9 +66,8 @@ namespace Iconic
 			if (pos != words.Length)
 				return false;
 
-			// An empty words array never enters the loop, so rule is still null here and this line
-			// throws.
-			return rule.RightNT() == null;
+			// An empty words array never enters the loop and leaves rule null: no phrase.
+			return rule != null && rule.RightNT() == null;
 			
 		}
 	}

@@ -45,13 +45,12 @@ namespace Iconic
 				if(words[0] != "adverb")
 					if(text[text.Length-1] != "?")
 					{
-						// text needs at least two entries here, since the word before the last is
-						// inspected.
+						// The one noun decides between "is" and "are".
 						output += "There ";
 						bool check = false;
 						for(int k = 0; k < nounFileElements.Length; k++)
 						{
-							if(string.Compare(nounFileElements[k], text[text.Length-2])== 0)
+							if(string.Compare(nounFileElements[k], text[Array.IndexOf(words, "noun")])== 0)
 							{
 								output += "are ";
 								check = true;
@@ -61,10 +60,8 @@ namespace Iconic
 						for(int k = 0; k < words.Length; k++)
 						{
 							if(words[k] == "number")
-								if(string.Compare(text[k], "one") != 0)
+								if(string.Compare(text[k], "one") != 0 && check == false)
 								{
-									// Can run after "are" was already added, doubling it, e.g.
-									// "There are  are ".
 									output += " are ";
 									check = true;
 								}
@@ -89,7 +86,7 @@ namespace Iconic
 				for(int k = 0; k < words.Length; k++)
 				{
 					if(string.Compare(words[k], "number")== 0)
-						if(string.Compare(text[k], "one") != 0)
+						if(string.Compare(text[k], "one") != 0 && check == false)
 						{
 							output += " are the ";
 							check = true;

@@ -33,10 +33,11 @@ namespace Iconic.Tests
 		[InlineData("negation verb", true)]
 		[InlineData("noun", false)]
 		[InlineData("noun sign sign", false)]
+		[InlineData("", false)]
 		public void GrammarAcceptsOnlyTheMessageShapes(string categories, bool accepted)
 		{
 			CGrammar grammar = new CGrammar(configurator.GetRules());
-			Assert.Equal(accepted, grammar.CheckPhrase(categories.Split(' ')));
+			Assert.Equal(accepted, grammar.CheckPhrase(categories.Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries)));
 		}
 
 		[Theory]
@@ -56,11 +57,22 @@ namespace Iconic.Tests
 		[InlineData("noun sign", "people ?", "18 42", "Where are the people ? ")]
 		[InlineData("verb noun", "call ambulance", "28 6", "I call the ambulance .")]
 		[InlineData("negation noun", "not water", "45 21", "There  is no water .")]
+		[InlineData("negation noun", "not bandages", "45 19", "There are no bandages .")]
+		[InlineData("noun", "water", "21", "There  is water .")]
 		[InlineData("negation verb", "not hear", "45 47", "I can not hear .")]
 		public void TextTurnsTheMessageIntoASentence(string categories, string words, string subcategories, string sentence)
 		{
 			CText text = new CText(configurator.NounFileActivate(), Subcategories(subcategories), configurator.LoadArticlesMatrix());
 			Assert.Equal(sentence, text.TemplatesChecking(categories.Split(' '), words.Split(' ')));
+		}
+
+		[Theory]
+		[InlineData("!", "There are two ")]
+		[InlineData("?", "Where are the two ")]
+		public void TextSaysAreOnceForAListedNounAfterANumber(string sign, string start)
+		{
+			CText text = new CText(configurator.NounFileActivate(), Subcategories("41 18 42"), configurator.LoadArticlesMatrix());
+			Assert.StartsWith(start, text.TemplatesChecking(new[] { "number", "noun", "sign" }, new[] { "two", "people", sign }));
 		}
 	}
 }
