@@ -182,7 +182,8 @@ namespace Iconic
 		/// </summary>
 		private  void btLeft_Click(object sender, System.EventArgs e)
 		{
-			parentF.SetImage((CImageButton)sender);
+			if (sender is CImageButton)
+				parentF.SetImage((CImageButton)sender);
 		}
 	}
 }

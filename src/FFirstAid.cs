@@ -300,7 +300,8 @@ namespace Iconic
 		/// </summary>
 		private void btFirstAid_Click(object sender, System.EventArgs e)
 		{
-			parentF.SetImage((CImageButton)sender);
+			if (sender is CImageButton)
+				parentF.SetImage((CImageButton)sender);
 		}
 	}
 }

@@ -204,7 +204,8 @@ namespace Iconic
 		/// </summary>
 		private void btBulb_Click(object sender, System.EventArgs e)
 		{
-			parentF.SetImage((CImageButton)sender);
+			if (sender is CImageButton)
+				parentF.SetImage((CImageButton)sender);
 		}
 	}
 

@@ -2,6 +2,7 @@ using System;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
+using System.Reflection;
 using System.Text;
 using System.Threading;
 using System.Windows.Forms;
@@ -96,6 +97,9 @@ namespace Iconic.Tests
 				Assert.NotEmpty(expected);
 				Assert.Equal(expected, Palette().Select(b => b.iconInf.Textt));
 				Assert.All(Palette(), b => Assert.True(b.Visible));
+				// A click on the palette form's own background, beside its icons, adds nothing.
+				typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(palette, new object[] { EventArgs.Empty });
+				Assert.Equal(0, form.nrSetImages);
 			}
 		}
 
