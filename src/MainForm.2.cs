@@ -772,6 +772,10 @@ namespace Iconic
 				btRight.Enabled = false;
 				btSend.Enabled = false;
 			}
+			// Refilters the open category by the icon now last; an empty message shows them all.
+			foreach (Control c in pnCurrentCat.Controls)
+				c.Visible = true;
+			showIcons();
 		}
 
 		private void button1_Click(object sender, System.EventArgs e)
@@ -978,7 +982,12 @@ namespace Iconic
 				btError.Visible = false;
 			// Replaces the panel's contents with copies, so the category form keeps its own
 			// buttons. Each copy shares the iconInf of its source.
+			// The removed copies are disposed too, so that their window handles are released.
+			Control[] oldCopies = new Control[pnCurrentCat.Controls.Count];
+			pnCurrentCat.Controls.CopyTo(oldCopies, 0);
 			pnCurrentCat.Controls.Clear();
+			foreach (Control oldCopy in oldCopies)
+				oldCopy.Dispose();
 			IEnumerator iter = form.Controls.GetEnumerator();
 			while (iter.MoveNext())
 			{
