@@ -61,14 +61,18 @@ namespace Iconic
 						i = i + 3;						
 					}
 					else
+					{
 						// wrong grammar file
+						oReadFile.Close();
 						return ;
+					}
 					rules.Add(rule);
 				}
 				// Assigned per line, so a malformed line returns with only the earlier lines'
 				// rules kept, and an empty file leaves rules null.
 				this.rules = rules;
 			}
+			oReadFile.Close();
 		}
 
 		public ArrayList GetRules()
@@ -92,6 +96,7 @@ namespace Iconic
 				string[] elements = pettern.Split(line);
 				this.semanticMatrix[Convert.ToByte(elements[0]),Convert.ToByte(elements[1])] = 1;
 			}
+			oReadFile.Close();
 		}
 
 		public int[,] GetSemanticMatrix()
@@ -117,6 +122,7 @@ namespace Iconic
 					articlesMatrix[Convert.ToByte(elements[0]),Convert.ToByte(elements[1])] = elements[2]+" "+elements[3];
 
 			}
+			oReadFile.Close();
 			return articlesMatrix;
 		}
 
@@ -132,6 +138,7 @@ namespace Iconic
 				Regex pettern = new Regex(" ");
 				nounFileElements = pettern.Split(line);
 			}
+			oReadFile.Close();
 			return nounFileElements;
 		}
 
@@ -140,6 +147,7 @@ namespace Iconic
 			StreamReader oReadFile = File.OpenText(IPADDRESS_FILE);
 			// First line only; null if the file is empty.
 			string ipAdd = oReadFile.ReadLine();
+			oReadFile.Close();
 			return ipAdd;
 		}
 	}
