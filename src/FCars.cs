@@ -88,7 +88,7 @@ namespace Iconic
 			this.btAmbulance.iconInf.GrammarCat = "noun";
 			this.btAmbulance.iconInf.Index = 13;
 			this.btAmbulance.iconInf.Subcategory = 6;
-			this.btAmbulance.iconInf.Textt = "ambulance";
+			this.btAmbulance.iconInf.Text = "ambulance";
 			// 
 			// btPoliceCar
 			// 
@@ -102,7 +102,7 @@ namespace Iconic
 			this.btPoliceCar.iconInf.GrammarCat = "noun";
 			this.btPoliceCar.iconInf.Index = 14;
 			this.btPoliceCar.iconInf.Subcategory = 6;
-			this.btPoliceCar.iconInf.Textt = "police car";
+			this.btPoliceCar.iconInf.Text = "police car";
 			// 
 			// btFireTruck
 			// 
@@ -116,7 +116,7 @@ namespace Iconic
 			this.btFireTruck.iconInf.GrammarCat = "noun";
 			this.btFireTruck.iconInf.Index = 15;
 			this.btFireTruck.iconInf.Subcategory = 6;
-			this.btFireTruck.iconInf.Textt = "fire truck";
+			this.btFireTruck.iconInf.Text = "fire truck";
 			// 
 			// btBike
 			// 
@@ -130,7 +130,7 @@ namespace Iconic
 			this.btBike.iconInf.GrammarCat = "noun";
 			this.btBike.iconInf.Index = 16;
 			this.btBike.iconInf.Subcategory = 7;
-			this.btBike.iconInf.Textt = "bike";
+			this.btBike.iconInf.Text = "bike";
 			// 
 			// btCar
 			// 
@@ -144,7 +144,7 @@ namespace Iconic
 			this.btCar.iconInf.GrammarCat = "noun";
 			this.btCar.iconInf.Index = 17;
 			this.btCar.iconInf.Subcategory = 6;
-			this.btCar.iconInf.Textt = "car";
+			this.btCar.iconInf.Text = "car";
 			// 
 			// btTrain
 			// 
@@ -158,7 +158,7 @@ namespace Iconic
 			this.btTrain.iconInf.GrammarCat = "noun";
 			this.btTrain.iconInf.Index = 18;
 			this.btTrain.iconInf.Subcategory = 6;
-			this.btTrain.iconInf.Textt = "train";
+			this.btTrain.iconInf.Text = "train";
 			// 
 			// btRoad
 			// 
@@ -172,7 +172,7 @@ namespace Iconic
 			this.btRoad.iconInf.GrammarCat = "noun";
 			this.btRoad.iconInf.Index = 19;
 			this.btRoad.iconInf.Subcategory = 8;
-			this.btRoad.iconInf.Textt = "road";
+			this.btRoad.iconInf.Text = "road";
 			// 
 			// btBridge
 			// 
@@ -186,7 +186,7 @@ namespace Iconic
 			this.btBridge.iconInf.GrammarCat = "noun";
 			this.btBridge.iconInf.Index = 20;
 			this.btBridge.iconInf.Subcategory = 8;
-			this.btBridge.iconInf.Textt = "bridge";
+			this.btBridge.iconInf.Text = "bridge";
 			// 
 			// btRailway
 			// 
@@ -200,7 +200,7 @@ namespace Iconic
 			this.btRailway.iconInf.GrammarCat = "noun";
 			this.btRailway.iconInf.Index = 21;
 			this.btRailway.iconInf.Subcategory = 8;
-			this.btRailway.iconInf.Textt = "railway";
+			this.btRailway.iconInf.Text = "railway";
 			// 
 			// btTunel
 			// 
@@ -214,7 +214,7 @@ namespace Iconic
 			this.btTunel.iconInf.GrammarCat = "noun";
 			this.btTunel.iconInf.Index = 22;
 			this.btTunel.iconInf.Subcategory = 8;
-			this.btTunel.iconInf.Textt = "tunel";
+			this.btTunel.iconInf.Text = "tunel";
 			// 
 			// FCars
 			// 

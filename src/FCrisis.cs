@@ -85,7 +85,7 @@ namespace Iconic
 			this.btFlames.TabIndex = ((int)(resources.GetObject("btFlames.TabIndex")));
 			this.btFlames.Text = resources.GetString("btFlames.Text");
 			this.btFlames.TextAlign = ((System.Drawing.ContentAlignment)(resources.GetObject("btFlames.TextAlign")));
-			this.btFlames.iconInf.Textt = "flames";
+			this.btFlames.iconInf.Text = "flames";
 			this.toolTipCrisis.SetToolTip(this.btFlames, resources.GetString("btFlames.ToolTip"));
 			this.btFlames.Visible = ((bool)(resources.GetObject("btFlames.Visible")));
 			this.btFlames.Click += new System.EventHandler(this.btFlames_Click);
@@ -116,7 +116,7 @@ namespace Iconic
 			this.btExplosion.TabIndex = ((int)(resources.GetObject("btExplosion.TabIndex")));
 			this.btExplosion.Text = resources.GetString("btExplosion.Text");
 			this.btExplosion.TextAlign = ((System.Drawing.ContentAlignment)(resources.GetObject("btExplosion.TextAlign")));
-			this.btExplosion.iconInf.Textt = "explosion";
+			this.btExplosion.iconInf.Text = "explosion";
 			this.toolTipCrisis.SetToolTip(this.btExplosion, resources.GetString("btExplosion.ToolTip"));
 			this.btExplosion.Visible = ((bool)(resources.GetObject("btExplosion.Visible")));
 			this.btExplosion.Click += new System.EventHandler(this.btFlames_Click);
@@ -147,7 +147,7 @@ namespace Iconic
 			this.btElectricity.TabIndex = ((int)(resources.GetObject("btElectricity.TabIndex")));
 			this.btElectricity.Text = resources.GetString("btElectricity.Text");
 			this.btElectricity.TextAlign = ((System.Drawing.ContentAlignment)(resources.GetObject("btElectricity.TextAlign")));
-			this.btElectricity.iconInf.Textt = "electricity";
+			this.btElectricity.iconInf.Text = "electricity";
 			this.toolTipCrisis.SetToolTip(this.btElectricity, resources.GetString("btElectricity.ToolTip"));
 			this.btElectricity.Visible = ((bool)(resources.GetObject("btElectricity.Visible")));
 			this.btElectricity.Click += new System.EventHandler(this.btFlames_Click);
@@ -178,7 +178,7 @@ namespace Iconic
 			this.btGun.TabIndex = ((int)(resources.GetObject("btGun.TabIndex")));
 			this.btGun.Text = resources.GetString("btGun.Text");
 			this.btGun.TextAlign = ((System.Drawing.ContentAlignment)(resources.GetObject("btGun.TextAlign")));
-			this.btGun.iconInf.Textt = "gun";
+			this.btGun.iconInf.Text = "gun";
 			this.toolTipCrisis.SetToolTip(this.btGun, resources.GetString("btGun.ToolTip"));
 			this.btGun.Visible = ((bool)(resources.GetObject("btGun.Visible")));
 			this.btGun.Click += new System.EventHandler(this.btFlames_Click);
@@ -209,7 +209,7 @@ namespace Iconic
 			this.btBomb.TabIndex = ((int)(resources.GetObject("btBomb.TabIndex")));
 			this.btBomb.Text = resources.GetString("btBomb.Text");
 			this.btBomb.TextAlign = ((System.Drawing.ContentAlignment)(resources.GetObject("btBomb.TextAlign")));
-			this.btBomb.iconInf.Textt = "bomb";
+			this.btBomb.iconInf.Text = "bomb";
 			this.toolTipCrisis.SetToolTip(this.btBomb, resources.GetString("btBomb.ToolTip"));
 			this.btBomb.Visible = ((bool)(resources.GetObject("btBomb.Visible")));
 			this.btBomb.Click += new System.EventHandler(this.btFlames_Click);
@@ -240,7 +240,7 @@ namespace Iconic
 			this.btSmoke.TabIndex = ((int)(resources.GetObject("btSmoke.TabIndex")));
 			this.btSmoke.Text = resources.GetString("btSmoke.Text");
 			this.btSmoke.TextAlign = ((System.Drawing.ContentAlignment)(resources.GetObject("btSmoke.TextAlign")));
-			this.btSmoke.iconInf.Textt = "smoke";
+			this.btSmoke.iconInf.Text = "smoke";
 			this.toolTipCrisis.SetToolTip(this.btSmoke, resources.GetString("btSmoke.ToolTip"));
 			this.btSmoke.Visible = ((bool)(resources.GetObject("btSmoke.Visible")));
 			this.btSmoke.Click += new System.EventHandler(this.btFlames_Click);
@@ -271,7 +271,7 @@ namespace Iconic
 			this.btToxicElements.TabIndex = ((int)(resources.GetObject("btToxicElements.TabIndex")));
 			this.btToxicElements.Text = resources.GetString("btToxicElements.Text");
 			this.btToxicElements.TextAlign = ((System.Drawing.ContentAlignment)(resources.GetObject("btToxicElements.TextAlign")));
-			this.btToxicElements.iconInf.Textt = "toxic";
+			this.btToxicElements.iconInf.Text = "toxic";
 			this.toolTipCrisis.SetToolTip(this.btToxicElements, resources.GetString("btToxicElements.ToolTip"));
 			this.btToxicElements.Visible = ((bool)(resources.GetObject("btToxicElements.Visible")));
 			this.btToxicElements.Click += new System.EventHandler(this.btFlames_Click);
@@ -302,7 +302,7 @@ namespace Iconic
 			this.btKnife.TabIndex = ((int)(resources.GetObject("btKnife.TabIndex")));
 			this.btKnife.Text = resources.GetString("btKnife.Text");
 			this.btKnife.TextAlign = ((System.Drawing.ContentAlignment)(resources.GetObject("btKnife.TextAlign")));
-			this.btKnife.iconInf.Textt = "knife";
+			this.btKnife.iconInf.Text = "knife";
 			this.toolTipCrisis.SetToolTip(this.btKnife, resources.GetString("btKnife.ToolTip"));
 			this.btKnife.Visible = ((bool)(resources.GetObject("btKnife.Visible")));
 			this.btKnife.Click += new System.EventHandler(this.btFlames_Click);
@@ -333,7 +333,7 @@ namespace Iconic
 			this.btAir.TabIndex = ((int)(resources.GetObject("btAir.TabIndex")));
 			this.btAir.Text = resources.GetString("btAir.Text");
 			this.btAir.TextAlign = ((System.Drawing.ContentAlignment)(resources.GetObject("btAir.TextAlign")));
-			this.btAir.iconInf.Textt = "air";
+			this.btAir.iconInf.Text = "air";
 			this.toolTipCrisis.SetToolTip(this.btAir, resources.GetString("btAir.ToolTip"));
 			this.btAir.Visible = ((bool)(resources.GetObject("btAir.Visible")));
 			this.btAir.Click += new System.EventHandler(this.btFlames_Click);
@@ -364,7 +364,7 @@ namespace Iconic
 			this.btTornado.TabIndex = ((int)(resources.GetObject("btTornado.TabIndex")));
 			this.btTornado.Text = resources.GetString("btTornado.Text");
 			this.btTornado.TextAlign = ((System.Drawing.ContentAlignment)(resources.GetObject("btTornado.TextAlign")));
-			this.btTornado.iconInf.Textt = "tornado";
+			this.btTornado.iconInf.Text = "tornado";
 			this.toolTipCrisis.SetToolTip(this.btTornado, resources.GetString("btTornado.ToolTip"));
 			this.btTornado.Visible = ((bool)(resources.GetObject("btTornado.Visible")));
 			this.btTornado.Click += new System.EventHandler(this.btFlames_Click);
@@ -395,7 +395,7 @@ namespace Iconic
 			this.btFlood.TabIndex = ((int)(resources.GetObject("btFlood.TabIndex")));
 			this.btFlood.Text = resources.GetString("btFlood.Text");
 			this.btFlood.TextAlign = ((System.Drawing.ContentAlignment)(resources.GetObject("btFlood.TextAlign")));
-			this.btFlood.iconInf.Textt = "flood";
+			this.btFlood.iconInf.Text = "flood";
 			this.toolTipCrisis.SetToolTip(this.btFlood, resources.GetString("btFlood.ToolTip"));
 			this.btFlood.Visible = ((bool)(resources.GetObject("btFlood.Visible")));
 			this.btFlood.Click += new System.EventHandler(this.btFlames_Click);
@@ -426,7 +426,7 @@ namespace Iconic
 			this.btNuclear.TabIndex = ((int)(resources.GetObject("btNuclear.TabIndex")));
 			this.btNuclear.Text = resources.GetString("btNuclear.Text");
 			this.btNuclear.TextAlign = ((System.Drawing.ContentAlignment)(resources.GetObject("btNuclear.TextAlign")));
-			this.btNuclear.iconInf.Textt = "nuclear threat";
+			this.btNuclear.iconInf.Text = "nuclear threat";
 			this.toolTipCrisis.SetToolTip(this.btNuclear, resources.GetString("btNuclear.ToolTip"));
 			this.btNuclear.Visible = ((bool)(resources.GetObject("btNuclear.Visible")));
 			this.btNuclear.Click += new System.EventHandler(this.btFlames_Click);

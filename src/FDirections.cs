@@ -83,7 +83,7 @@ namespace Iconic
 			this.btLeft.iconInf.GrammarCat = "adverb";
 			this.btLeft.iconInf.Index = 23;
 			this.btLeft.iconInf.Subcategory = 9;
-			this.btLeft.iconInf.Textt = "left";
+			this.btLeft.iconInf.Text = "left";
 			// 
 			// btRight
 			// 
@@ -97,7 +97,7 @@ namespace Iconic
 			this.btRight.iconInf.GrammarCat = "adverb";
 			this.btRight.iconInf.Index = 24;
 			this.btRight.iconInf.Subcategory = 9;
-			this.btRight.iconInf.Textt = "right";
+			this.btRight.iconInf.Text = "right";
 			// 
 			// btUp
 			// 
@@ -111,7 +111,7 @@ namespace Iconic
 			this.btUp.iconInf.GrammarCat = "adverb";
 			this.btUp.iconInf.Index = 25;
 			this.btUp.iconInf.Subcategory = 9;
-			this.btUp.iconInf.Textt = "up";
+			this.btUp.iconInf.Text = "up";
 			// 
 			// btDown
 			// 
@@ -125,7 +125,7 @@ namespace Iconic
 			this.btDown.iconInf.GrammarCat = "adverb";
 			this.btDown.iconInf.Index = 26;
 			this.btDown.iconInf.Subcategory = 9;
-			this.btDown.iconInf.Textt = "down";
+			this.btDown.iconInf.Text = "down";
 			// 
 			// btHere
 			// 
@@ -139,7 +139,7 @@ namespace Iconic
 			this.btHere.iconInf.GrammarCat = "adverb";
 			this.btHere.iconInf.Index = 27;
 			this.btHere.iconInf.Subcategory = 10;
-			this.btHere.iconInf.Textt = "here";
+			this.btHere.iconInf.Text = "here";
 			// 
 			// btThere
 			// 
@@ -153,7 +153,7 @@ namespace Iconic
 			this.btThere.iconInf.GrammarCat = "adverb";
 			this.btThere.iconInf.Index = 28;
 			this.btThere.iconInf.Subcategory = 10;
-			this.btThere.iconInf.Textt = "there";
+			this.btThere.iconInf.Text = "there";
 			// 
 			// FDirections
 			// 

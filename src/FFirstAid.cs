@@ -90,7 +90,7 @@ namespace Iconic
 			this.btFirstAid.Size = new System.Drawing.Size(32, 32);
 			this.btFirstAid.iconInf.Subcategory = 19;
 			this.btFirstAid.TabIndex = 0;
-			this.btFirstAid.iconInf.Textt = "first aid";
+			this.btFirstAid.iconInf.Text = "first aid";
 			this.toolTipFirstAid.SetToolTip(this.btFirstAid, "First Aid");
 			this.btFirstAid.Click += new System.EventHandler(this.btFirstAid_Click);
 			// 
@@ -107,7 +107,7 @@ namespace Iconic
 			this.btMedicine.Size = new System.Drawing.Size(32, 32);
 			this.btMedicine.iconInf.Subcategory = 19;
 			this.btMedicine.TabIndex = 1;
-			this.btMedicine.iconInf.Textt = "medicine";
+			this.btMedicine.iconInf.Text = "medicine";
 			this.toolTipFirstAid.SetToolTip(this.btMedicine, "Medicine");
 			this.btMedicine.Click += new System.EventHandler(this.btFirstAid_Click);
 			// 
@@ -124,7 +124,7 @@ namespace Iconic
 			this.btBandages.Size = new System.Drawing.Size(32, 32);
 			this.btBandages.iconInf.Subcategory = 19;
 			this.btBandages.TabIndex = 2;
-			this.btBandages.iconInf.Textt = "bandages";
+			this.btBandages.iconInf.Text = "bandages";
 			this.toolTipFirstAid.SetToolTip(this.btBandages, "Bandages");
 			this.btBandages.Click += new System.EventHandler(this.btFirstAid_Click);
 			// 
@@ -141,7 +141,7 @@ namespace Iconic
 			this.btCandle.Size = new System.Drawing.Size(32, 32);
 			this.btCandle.iconInf.Subcategory = 20;
 			this.btCandle.TabIndex = 3;
-			this.btCandle.iconInf.Textt = "candle";
+			this.btCandle.iconInf.Text = "candle";
 			this.toolTipFirstAid.SetToolTip(this.btCandle, "Candle");
 			this.btCandle.Click += new System.EventHandler(this.btFirstAid_Click);
 			// 
@@ -158,7 +158,7 @@ namespace Iconic
 			this.btEstinguisher.Size = new System.Drawing.Size(32, 32);
 			this.btEstinguisher.iconInf.Subcategory = 22;
 			this.btEstinguisher.TabIndex = 4;
-			this.btEstinguisher.iconInf.Textt = "estinguisher";
+			this.btEstinguisher.iconInf.Text = "estinguisher";
 			this.toolTipFirstAid.SetToolTip(this.btEstinguisher, "Extinguisher");
 			this.btEstinguisher.Click += new System.EventHandler(this.btFirstAid_Click);
 			// 
@@ -175,7 +175,7 @@ namespace Iconic
 			this.btInjection.Size = new System.Drawing.Size(32, 32);
 			this.btInjection.iconInf.Subcategory = 19;
 			this.btInjection.TabIndex = 5;
-			this.btInjection.iconInf.Textt = "injection";
+			this.btInjection.iconInf.Text = "injection";
 			this.toolTipFirstAid.SetToolTip(this.btInjection, "Injection");
 			this.btInjection.Click += new System.EventHandler(this.btFirstAid_Click);
 			// 
@@ -192,7 +192,7 @@ namespace Iconic
 			this.btLantern.Size = new System.Drawing.Size(32, 32);
 			this.btLantern.iconInf.Subcategory = 20;
 			this.btLantern.TabIndex = 6;
-			this.btLantern.iconInf.Textt = "lantern";
+			this.btLantern.iconInf.Text = "lantern";
 			this.toolTipFirstAid.SetToolTip(this.btLantern, "Lantern");
 			this.btLantern.Click += new System.EventHandler(this.btFirstAid_Click);
 			// 
@@ -209,7 +209,7 @@ namespace Iconic
 			this.btMatches.Size = new System.Drawing.Size(32, 32);
 			this.btMatches.iconInf.Subcategory = 20;
 			this.btMatches.TabIndex = 7;
-			this.btMatches.iconInf.Textt = "matches";
+			this.btMatches.iconInf.Text = "matches";
 			this.toolTipFirstAid.SetToolTip(this.btMatches, "Matches");
 			this.btMatches.Click += new System.EventHandler(this.btFirstAid_Click);
 			// 
@@ -226,7 +226,7 @@ namespace Iconic
 			this.btFood.Size = new System.Drawing.Size(32, 32);
 			this.btFood.iconInf.Subcategory = 21;
 			this.btFood.TabIndex = 8;
-			this.btFood.iconInf.Textt = "food";
+			this.btFood.iconInf.Text = "food";
 			this.toolTipFirstAid.SetToolTip(this.btFood, "Food");
 			this.btFood.Click += new System.EventHandler(this.btFirstAid_Click);
 			// 
@@ -243,7 +243,7 @@ namespace Iconic
 			this.btWater.Size = new System.Drawing.Size(32, 32);
 			this.btWater.iconInf.Subcategory = 21;
 			this.btWater.TabIndex = 11;
-			this.btWater.iconInf.Textt = "water";
+			this.btWater.iconInf.Text = "water";
 			this.toolTipFirstAid.SetToolTip(this.btWater, "Water");
 			this.btWater.Click += new System.EventHandler(this.btFirstAid_Click);
 			// 
@@ -260,7 +260,7 @@ namespace Iconic
 			this.btThermo.Size = new System.Drawing.Size(32, 32);
 			this.btThermo.iconInf.Subcategory = 23;
 			this.btThermo.TabIndex = 12;
-			this.btThermo.iconInf.Textt = "thermo";
+			this.btThermo.iconInf.Text = "thermo";
 			this.toolTipFirstAid.SetToolTip(this.btThermo, "Thermo");
 			this.btThermo.Click += new System.EventHandler(this.btFirstAid_Click);
 			// 

@@ -11,7 +11,7 @@ namespace Iconic
 	public class FHouse : System.Windows.Forms.Form
 	{
 		/// <summary>
-		/// Each button's iconInf (Index, Category, Subcategory, GrammarCat, Textt) is set in
+		/// Each button's iconInf (Index, Category, Subcategory, GrammarCat, Text) is set in
 		/// InitializeComponent and travels with the button to MainForm.SetImage on click.
 		/// </summary>
 		internal CImageButton btHouse;
@@ -94,7 +94,7 @@ namespace Iconic
             this.btHouse.Size = new System.Drawing.Size(32, 32);
             this.btHouse.iconInf.Subcategory = 11;
             this.btHouse.TabIndex = 0;
-            this.btHouse.iconInf.Textt = "house";
+            this.btHouse.iconInf.Text = "house";
             this.toolTipHouse.SetToolTip(this.btHouse, "House");
             this.btHouse.Click += new System.EventHandler(this.btHouse_Click);
             // 
@@ -111,7 +111,7 @@ namespace Iconic
             this.btBuilding.Size = new System.Drawing.Size(32, 32);
             this.btBuilding.iconInf.Subcategory = 11;
             this.btBuilding.TabIndex = 1;
-            this.btBuilding.iconInf.Textt = "building";
+            this.btBuilding.iconInf.Text = "building";
             this.toolTipHouse.SetToolTip(this.btBuilding, "Building");
             this.btBuilding.Click += new System.EventHandler(this.btHouse_Click);
             // 
@@ -128,7 +128,7 @@ namespace Iconic
             this.btHospital.Size = new System.Drawing.Size(32, 32);
             this.btHospital.iconInf.Subcategory = 11;
             this.btHospital.TabIndex = 2;
-            this.btHospital.iconInf.Textt = "hospital";
+            this.btHospital.iconInf.Text = "hospital";
             this.toolTipHouse.SetToolTip(this.btHospital, "Hospital");
             this.btHospital.Click += new System.EventHandler(this.btHouse_Click);
             // 
@@ -145,7 +145,7 @@ namespace Iconic
             this.btDoor.Size = new System.Drawing.Size(32, 32);
             this.btDoor.iconInf.Subcategory = 12;
             this.btDoor.TabIndex = 3;
-            this.btDoor.iconInf.Textt = "door";
+            this.btDoor.iconInf.Text = "door";
             this.toolTipHouse.SetToolTip(this.btDoor, "Door");
             this.btDoor.Click += new System.EventHandler(this.btHouse_Click);
             // 
@@ -162,7 +162,7 @@ namespace Iconic
             this.btWindow.Size = new System.Drawing.Size(32, 32);
             this.btWindow.iconInf.Subcategory = 12;
             this.btWindow.TabIndex = 4;
-            this.btWindow.iconInf.Textt = "window";
+            this.btWindow.iconInf.Text = "window";
             this.toolTipHouse.SetToolTip(this.btWindow, "Window");
             this.btWindow.Click += new System.EventHandler(this.btHouse_Click);
             // 
@@ -179,7 +179,7 @@ namespace Iconic
             this.btElevator.Size = new System.Drawing.Size(32, 32);
             this.btElevator.iconInf.Subcategory = 14;
             this.btElevator.TabIndex = 5;
-            this.btElevator.iconInf.Textt = "elevator";
+            this.btElevator.iconInf.Text = "elevator";
             this.toolTipHouse.SetToolTip(this.btElevator, "Elevator");
             this.btElevator.Click += new System.EventHandler(this.btHouse_Click);
             // 
@@ -195,7 +195,7 @@ namespace Iconic
             this.btStairs.Size = new System.Drawing.Size(32, 32);
             this.btStairs.iconInf.Subcategory = 13;
             this.btStairs.TabIndex = 6;
-            this.btStairs.iconInf.Textt = "stairs";
+            this.btStairs.iconInf.Text = "stairs";
             this.toolTipHouse.SetToolTip(this.btStairs, "Stairs");
             this.btStairs.Click += new System.EventHandler(this.btHouse_Click);
             // 

@@ -107,7 +107,7 @@ namespace Iconic
             this.btHelp.Size = new System.Drawing.Size(32, 32);
             this.btHelp.iconInf.Subcategory = 25;
             this.btHelp.TabIndex = 0;
-            this.btHelp.iconInf.Textt = "help";
+            this.btHelp.iconInf.Text = "help";
             this.toolTipHumanActions.SetToolTip(this.btHelp, "To help");
             this.btHelp.Click += new System.EventHandler(this.btHelp_Click);
             // 
@@ -124,7 +124,7 @@ namespace Iconic
             this.btBlind.Size = new System.Drawing.Size(32, 32);
             this.btBlind.iconInf.Subcategory = 31;
             this.btBlind.TabIndex = 1;
-            this.btBlind.iconInf.Textt = "blind";
+            this.btBlind.iconInf.Text = "blind";
             this.toolTipHumanActions.SetToolTip(this.btBlind, "Blind");
             this.btBlind.Click += new System.EventHandler(this.btHelp_Click);
             // 
@@ -141,7 +141,7 @@ namespace Iconic
             this.btDeaf.Size = new System.Drawing.Size(32, 32);
             this.btDeaf.iconInf.Subcategory = 31;
             this.btDeaf.TabIndex = 2;
-            this.btDeaf.iconInf.Textt = "deaf";
+            this.btDeaf.iconInf.Text = "deaf";
             this.toolTipHumanActions.SetToolTip(this.btDeaf, "Deaf");
             this.btDeaf.Click += new System.EventHandler(this.btHelp_Click);
             // 
@@ -158,7 +158,7 @@ namespace Iconic
             this.btToRead.Size = new System.Drawing.Size(32, 32);
             this.btToRead.iconInf.Subcategory = 26;
             this.btToRead.TabIndex = 4;
-            this.btToRead.iconInf.Textt = "read";
+            this.btToRead.iconInf.Text = "read";
             this.toolTipHumanActions.SetToolTip(this.btToRead, "To read");
             this.btToRead.Click += new System.EventHandler(this.btHelp_Click);
             // 
@@ -175,7 +175,7 @@ namespace Iconic
             this.btCall.Size = new System.Drawing.Size(32, 32);
             this.btCall.iconInf.Subcategory = 28;
             this.btCall.TabIndex = 5;
-            this.btCall.iconInf.Textt = "call";
+            this.btCall.iconInf.Text = "call";
             this.toolTipHumanActions.SetToolTip(this.btCall, "To call");
             this.btCall.Click += new System.EventHandler(this.btHelp_Click);
             // 
@@ -192,7 +192,7 @@ namespace Iconic
             this.btRun.Size = new System.Drawing.Size(32, 32);
             this.btRun.iconInf.Subcategory = 27;
             this.btRun.TabIndex = 6;
-            this.btRun.iconInf.Textt = "run";
+            this.btRun.iconInf.Text = "run";
             this.toolTipHumanActions.SetToolTip(this.btRun, "To run");
             this.btRun.Click += new System.EventHandler(this.btHelp_Click);
             // 
@@ -209,7 +209,7 @@ namespace Iconic
             this.btNote.Size = new System.Drawing.Size(32, 32);
             this.btNote.iconInf.Subcategory = 26;
             this.btNote.TabIndex = 7;
-            this.btNote.iconInf.Textt = "note";
+            this.btNote.iconInf.Text = "note";
             this.toolTipHumanActions.SetToolTip(this.btNote, "To note");
             this.btNote.Click += new System.EventHandler(this.btHelp_Click);
             // 
@@ -226,7 +226,7 @@ namespace Iconic
             this.btSpeak.Size = new System.Drawing.Size(32, 32);
             this.btSpeak.iconInf.Subcategory = 48;
             this.btSpeak.TabIndex = 8;
-            this.btSpeak.iconInf.Textt = "speak";
+            this.btSpeak.iconInf.Text = "speak";
             this.toolTipHumanActions.SetToolTip(this.btSpeak, "To speak");
             this.btSpeak.Click += new System.EventHandler(this.btHelp_Click);
             // 
@@ -243,7 +243,7 @@ namespace Iconic
             this.btSee.Size = new System.Drawing.Size(32, 32);
             this.btSee.iconInf.Subcategory = 24;
             this.btSee.TabIndex = 9;
-            this.btSee.iconInf.Textt = "see";
+            this.btSee.iconInf.Text = "see";
             this.toolTipHumanActions.SetToolTip(this.btSee, "To see");
             this.btSee.Click += new System.EventHandler(this.btHelp_Click);
             // 
@@ -260,7 +260,7 @@ namespace Iconic
             this.btSearch.Size = new System.Drawing.Size(32, 32);
             this.btSearch.iconInf.Subcategory = 49;
             this.btSearch.TabIndex = 10;
-            this.btSearch.iconInf.Textt = "search";
+            this.btSearch.iconInf.Text = "search";
             this.toolTipHumanActions.SetToolTip(this.btSearch, "To search");
             this.btSearch.Click += new System.EventHandler(this.btHelp_Click);
             // 
@@ -277,7 +277,7 @@ namespace Iconic
             this.btHit.Size = new System.Drawing.Size(32, 32);
             this.btHit.iconInf.Subcategory = 29;
             this.btHit.TabIndex = 11;
-            this.btHit.iconInf.Textt = "hit";
+            this.btHit.iconInf.Text = "hit";
             this.toolTipHumanActions.SetToolTip(this.btHit, "To hit");
             this.btHit.Click += new System.EventHandler(this.btHelp_Click);
             // 
@@ -294,7 +294,7 @@ namespace Iconic
             this.btWant.Size = new System.Drawing.Size(32, 32);
             this.btWant.iconInf.Subcategory = 30;
             this.btWant.TabIndex = 12;
-            this.btWant.iconInf.Textt = "need";
+            this.btWant.iconInf.Text = "need";
             this.toolTipHumanActions.SetToolTip(this.btWant, "To want");
             this.btWant.Click += new System.EventHandler(this.btHelp_Click);
             // 
@@ -311,7 +311,7 @@ namespace Iconic
             this.btScared.Size = new System.Drawing.Size(32, 32);
             this.btScared.iconInf.Subcategory = 31;
             this.btScared.TabIndex = 13;
-            this.btScared.iconInf.Textt = "scared";
+            this.btScared.iconInf.Text = "scared";
             this.toolTipHumanActions.SetToolTip(this.btScared, "Scared");
             this.btScared.Click += new System.EventHandler(this.btHelp_Click);
             // 
@@ -331,7 +331,7 @@ namespace Iconic
             this.btHear.Size = new System.Drawing.Size(32, 32);
             this.btHear.iconInf.Subcategory = 47;
             this.btHear.TabIndex = 14;
-            this.btHear.iconInf.Textt = "hear";
+            this.btHear.iconInf.Text = "hear";
             this.toolTipHumanActions.SetToolTip(this.btHear, "To hear");
             this.btHear.Click += new System.EventHandler(this.btHelp_Click);
             // 

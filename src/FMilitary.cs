@@ -87,7 +87,7 @@ namespace Iconic{
 			this.btTank.TabIndex = ((int)(resources.GetObject("btTank.TabIndex")));
 			this.btTank.Text = resources.GetString("btTank.Text");
 			this.btTank.TextAlign = ((System.Drawing.ContentAlignment)(resources.GetObject("btTank.TextAlign")));
-			this.btTank.iconInf.Textt = "tank";
+			this.btTank.iconInf.Text = "tank";
 			this.toolTipMilitary.SetToolTip(this.btTank, resources.GetString("btTank.ToolTip"));
 			this.btTank.Visible = ((bool)(resources.GetObject("btTank.Visible")));
 			this.btTank.Click += new System.EventHandler(this.btCriuser_Click);
@@ -118,7 +118,7 @@ namespace Iconic{
 			this.btAirplane.TabIndex = ((int)(resources.GetObject("btAirplane.TabIndex")));
 			this.btAirplane.Text = resources.GetString("btAirplane.Text");
 			this.btAirplane.TextAlign = ((System.Drawing.ContentAlignment)(resources.GetObject("btAirplane.TextAlign")));
-			this.btAirplane.iconInf.Textt = "airplane";
+			this.btAirplane.iconInf.Text = "airplane";
 			this.toolTipMilitary.SetToolTip(this.btAirplane, resources.GetString("btAirplane.ToolTip"));
 			this.btAirplane.Visible = ((bool)(resources.GetObject("btAirplane.Visible")));
 			this.btAirplane.Click += new System.EventHandler(this.btCriuser_Click);
@@ -149,7 +149,7 @@ namespace Iconic{
 			this.btBoat.TabIndex = ((int)(resources.GetObject("btBoat.TabIndex")));
 			this.btBoat.Text = resources.GetString("btBoat.Text");
 			this.btBoat.TextAlign = ((System.Drawing.ContentAlignment)(resources.GetObject("btBoat.TextAlign")));
-			this.btBoat.iconInf.Textt = "boat";
+			this.btBoat.iconInf.Text = "boat";
 			this.toolTipMilitary.SetToolTip(this.btBoat, resources.GetString("btBoat.ToolTip"));
 			this.btBoat.Visible = ((bool)(resources.GetObject("btBoat.Visible")));
 			this.btBoat.Click += new System.EventHandler(this.btCriuser_Click);
@@ -180,7 +180,7 @@ namespace Iconic{
 			this.btHelicopter.TabIndex = ((int)(resources.GetObject("btHelicopter.TabIndex")));
 			this.btHelicopter.Text = resources.GetString("btHelicopter.Text");
 			this.btHelicopter.TextAlign = ((System.Drawing.ContentAlignment)(resources.GetObject("btHelicopter.TextAlign")));
-			this.btHelicopter.iconInf.Textt = "helicopter";
+			this.btHelicopter.iconInf.Text = "helicopter";
 			this.toolTipMilitary.SetToolTip(this.btHelicopter, resources.GetString("btHelicopter.ToolTip"));
 			this.btHelicopter.Visible = ((bool)(resources.GetObject("btHelicopter.Visible")));
 			this.btHelicopter.Click += new System.EventHandler(this.btCriuser_Click);
@@ -211,7 +211,7 @@ namespace Iconic{
 			this.btFighter.TabIndex = ((int)(resources.GetObject("btFighter.TabIndex")));
 			this.btFighter.Text = resources.GetString("btFighter.Text");
 			this.btFighter.TextAlign = ((System.Drawing.ContentAlignment)(resources.GetObject("btFighter.TextAlign")));
-			this.btFighter.iconInf.Textt = "fighter";
+			this.btFighter.iconInf.Text = "fighter";
 			this.toolTipMilitary.SetToolTip(this.btFighter, resources.GetString("btFighter.ToolTip"));
 			this.btFighter.Visible = ((bool)(resources.GetObject("btFighter.Visible")));
 			this.btFighter.Click += new System.EventHandler(this.btCriuser_Click);
@@ -242,7 +242,7 @@ namespace Iconic{
 			this.btSubmarine.TabIndex = ((int)(resources.GetObject("btSubmarine.TabIndex")));
 			this.btSubmarine.Text = resources.GetString("btSubmarine.Text");
 			this.btSubmarine.TextAlign = ((System.Drawing.ContentAlignment)(resources.GetObject("btSubmarine.TextAlign")));
-			this.btSubmarine.iconInf.Textt = "submarine";
+			this.btSubmarine.iconInf.Text = "submarine";
 			this.toolTipMilitary.SetToolTip(this.btSubmarine, resources.GetString("btSubmarine.ToolTip"));
 			this.btSubmarine.Visible = ((bool)(resources.GetObject("btSubmarine.Visible")));
 			this.btSubmarine.Click += new System.EventHandler(this.btCriuser_Click);
@@ -273,7 +273,7 @@ namespace Iconic{
 			this.btCruiser.TabIndex = ((int)(resources.GetObject("btCruiser.TabIndex")));
 			this.btCruiser.Text = resources.GetString("btCruiser.Text");
 			this.btCruiser.TextAlign = ((System.Drawing.ContentAlignment)(resources.GetObject("btCruiser.TextAlign")));
-			this.btCruiser.iconInf.Textt = "cruiser";
+			this.btCruiser.iconInf.Text = "cruiser";
 			this.toolTipMilitary.SetToolTip(this.btCruiser, resources.GetString("btCruiser.ToolTip"));
 			this.btCruiser.Visible = ((bool)(resources.GetObject("btCruiser.Visible")));
 			this.btCruiser.Click += new System.EventHandler(this.btCriuser_Click);

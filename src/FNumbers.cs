@@ -88,7 +88,7 @@ public class FNumbers : System.Windows.Forms.Form
 		this.btOne.Size = new System.Drawing.Size(32, 32);
 		this.btOne.iconInf.Subcategory = 51;
 		this.btOne.TabIndex = 0;
-		this.btOne.iconInf.Textt = "one";
+		this.btOne.iconInf.Text = "one";
 		this.toolTipNumbers.SetToolTip(this.btOne, "One");
 		this.btOne.Click += new System.EventHandler(this.btOne_Click);
 		// 
@@ -105,7 +105,7 @@ public class FNumbers : System.Windows.Forms.Form
 		this.btTwo.Size = new System.Drawing.Size(32, 32);
 		this.btTwo.iconInf.Subcategory = 41;
 		this.btTwo.TabIndex = 1;
-		this.btTwo.iconInf.Textt = "two";
+		this.btTwo.iconInf.Text = "two";
 		this.toolTipNumbers.SetToolTip(this.btTwo, "Two");
 		this.btTwo.Click += new System.EventHandler(this.btOne_Click);
 		// 
@@ -122,7 +122,7 @@ public class FNumbers : System.Windows.Forms.Form
 		this.btThree.Size = new System.Drawing.Size(32, 32);
 		this.btThree.iconInf.Subcategory = 41;
 		this.btThree.TabIndex = 2;
-		this.btThree.iconInf.Textt = "three";
+		this.btThree.iconInf.Text = "three";
 		this.toolTipNumbers.SetToolTip(this.btThree, "Three");
 		this.btThree.Click += new System.EventHandler(this.btOne_Click);
 		// 
@@ -139,7 +139,7 @@ public class FNumbers : System.Windows.Forms.Form
 		this.btFour.Size = new System.Drawing.Size(32, 32);
 		this.btFour.iconInf.Subcategory = 41;
 		this.btFour.TabIndex = 3;
-		this.btFour.iconInf.Textt = "four";
+		this.btFour.iconInf.Text = "four";
 		this.toolTipNumbers.SetToolTip(this.btFour, "Four");
 		this.btFour.Click += new System.EventHandler(this.btOne_Click);
 		// 
@@ -156,7 +156,7 @@ public class FNumbers : System.Windows.Forms.Form
 		this.btFive.Size = new System.Drawing.Size(32, 32);
 		this.btFive.iconInf.Subcategory = 41;
 		this.btFive.TabIndex = 4;
-		this.btFive.iconInf.Textt = "five";
+		this.btFive.iconInf.Text = "five";
 		this.toolTipNumbers.SetToolTip(this.btFive, "Five");
 		this.btFive.Click += new System.EventHandler(this.btOne_Click);
 		// 
@@ -173,7 +173,7 @@ public class FNumbers : System.Windows.Forms.Form
 		this.btSix.Size = new System.Drawing.Size(32, 32);
 		this.btSix.iconInf.Subcategory = 41;
 		this.btSix.TabIndex = 5;
-		this.btSix.iconInf.Textt = "six";
+		this.btSix.iconInf.Text = "six";
 		this.toolTipNumbers.SetToolTip(this.btSix, "Six");
 		this.btSix.Click += new System.EventHandler(this.btOne_Click);
 		// 
@@ -190,7 +190,7 @@ public class FNumbers : System.Windows.Forms.Form
 		this.btSeven.Size = new System.Drawing.Size(32, 32);
 		this.btSeven.iconInf.Subcategory = 41;
 		this.btSeven.TabIndex = 6;
-		this.btSeven.iconInf.Textt = "seven";
+		this.btSeven.iconInf.Text = "seven";
 		this.toolTipNumbers.SetToolTip(this.btSeven, "Seven");
 		this.btSeven.Click += new System.EventHandler(this.btOne_Click);
 		// 
@@ -207,7 +207,7 @@ public class FNumbers : System.Windows.Forms.Form
 		this.btEight.Size = new System.Drawing.Size(32, 32);
 		this.btEight.iconInf.Subcategory = 41;
 		this.btEight.TabIndex = 7;
-		this.btEight.iconInf.Textt = "eight";
+		this.btEight.iconInf.Text = "eight";
 		this.toolTipNumbers.SetToolTip(this.btEight, "Eight");
 		this.btEight.Click += new System.EventHandler(this.btOne_Click);
 		// 
@@ -224,7 +224,7 @@ public class FNumbers : System.Windows.Forms.Form
 		this.btNine.Size = new System.Drawing.Size(32, 32);
 		this.btNine.iconInf.Subcategory = 41;
 		this.btNine.TabIndex = 8;
-		this.btNine.iconInf.Textt = "nine";
+		this.btNine.iconInf.Text = "nine";
 		this.toolTipNumbers.SetToolTip(this.btNine, "Nine");
 		this.btNine.Click += new System.EventHandler(this.btOne_Click);
 		// 
@@ -241,7 +241,7 @@ public class FNumbers : System.Windows.Forms.Form
 		this.btMore.Size = new System.Drawing.Size(32, 32);
 		this.btMore.iconInf.Subcategory = 41;
 		this.btMore.TabIndex = 9;
-		this.btMore.iconInf.Textt = "some";
+		this.btMore.iconInf.Text = "some";
 		this.toolTipNumbers.SetToolTip(this.btMore, "More");
 		this.btMore.Click += new System.EventHandler(this.btOne_Click);
 		// 

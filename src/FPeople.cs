@@ -91,7 +91,7 @@ public class FPeople : System.Windows.Forms.Form
 		this.btMan.Size = new System.Drawing.Size(32, 32);
 		this.btMan.iconInf.Subcategory = 15;
 		this.btMan.TabIndex = 0;
-		this.btMan.iconInf.Textt = "man";
+		this.btMan.iconInf.Text = "man";
 		this.toolTipPeople.SetToolTip(this.btMan, "Man");
 		this.btMan.Click += new System.EventHandler(this.btMan_Click);
 		// 
@@ -108,7 +108,7 @@ public class FPeople : System.Windows.Forms.Form
 		this.btWoman.Size = new System.Drawing.Size(32, 32);
 		this.btWoman.iconInf.Subcategory = 15;
 		this.btWoman.TabIndex = 1;
-		this.btWoman.iconInf.Textt = "woman";
+		this.btWoman.iconInf.Text = "woman";
 		this.toolTipPeople.SetToolTip(this.btWoman, "Woman");
 		this.btWoman.Click += new System.EventHandler(this.btMan_Click);
 		// 
@@ -125,7 +125,7 @@ public class FPeople : System.Windows.Forms.Form
 		this.btDoctor.Size = new System.Drawing.Size(32, 32);
 		this.btDoctor.iconInf.Subcategory = 16;
 		this.btDoctor.TabIndex = 2;
-		this.btDoctor.iconInf.Textt = "doctor";
+		this.btDoctor.iconInf.Text = "doctor";
 		this.toolTipPeople.SetToolTip(this.btDoctor, "Doctor");
 		this.btDoctor.Click += new System.EventHandler(this.btMan_Click);
 		// 
@@ -142,7 +142,7 @@ public class FPeople : System.Windows.Forms.Form
 		this.btFireman.Size = new System.Drawing.Size(32, 32);
 		this.btFireman.iconInf.Subcategory = 16;
 		this.btFireman.TabIndex = 3;
-		this.btFireman.iconInf.Textt = "fireman";
+		this.btFireman.iconInf.Text = "fireman";
 		this.toolTipPeople.SetToolTip(this.btFireman, "Fireman");
 		this.btFireman.Click += new System.EventHandler(this.btMan_Click);
 		// 
@@ -159,7 +159,7 @@ public class FPeople : System.Windows.Forms.Form
 		this.btPoliceman.Size = new System.Drawing.Size(32, 32);
 		this.btPoliceman.iconInf.Subcategory = 16;
 		this.btPoliceman.TabIndex = 4;
-		this.btPoliceman.iconInf.Textt = "policeman";
+		this.btPoliceman.iconInf.Text = "policeman";
 		this.toolTipPeople.SetToolTip(this.btPoliceman, "Policeman");
 		this.btPoliceman.Click += new System.EventHandler(this.btMan_Click);
 		// 
@@ -176,7 +176,7 @@ public class FPeople : System.Windows.Forms.Form
 		this.btPeople.Size = new System.Drawing.Size(32, 32);
 		this.btPeople.iconInf.Subcategory = 18;
 		this.btPeople.TabIndex = 5;
-		this.btPeople.iconInf.Textt = "people";
+		this.btPeople.iconInf.Text = "people";
 		this.toolTipPeople.SetToolTip(this.btPeople, "People");
 		this.btPeople.Click += new System.EventHandler(this.btMan_Click);
 		// 
@@ -193,7 +193,7 @@ public class FPeople : System.Windows.Forms.Form
 		this.btHandicapPerson.Size = new System.Drawing.Size(32, 32);
 		this.btHandicapPerson.iconInf.Subcategory = 15;
 		this.btHandicapPerson.TabIndex = 6;
-		this.btHandicapPerson.iconInf.Textt = "handicap person";
+		this.btHandicapPerson.iconInf.Text = "handicap person";
 		this.toolTipPeople.SetToolTip(this.btHandicapPerson, "Handicap person");
 		this.btHandicapPerson.Click += new System.EventHandler(this.btMan_Click);
 		// 
@@ -210,7 +210,7 @@ public class FPeople : System.Windows.Forms.Form
 		this.btDeadPerson.Size = new System.Drawing.Size(32, 32);
 		this.btDeadPerson.iconInf.Subcategory = 17;
 		this.btDeadPerson.TabIndex = 7;
-		this.btDeadPerson.iconInf.Textt = "dead person";
+		this.btDeadPerson.iconInf.Text = "dead person";
 		this.toolTipPeople.SetToolTip(this.btDeadPerson, "Dead person");
 		this.btDeadPerson.Click += new System.EventHandler(this.btMan_Click);
 		// 
@@ -227,7 +227,7 @@ public class FPeople : System.Windows.Forms.Form
 		this.btVictim.Size = new System.Drawing.Size(32, 32);
 		this.btVictim.iconInf.Subcategory = 15;
 		this.btVictim.TabIndex = 8;
-		this.btVictim.iconInf.Textt = "victim";
+		this.btVictim.iconInf.Text = "victim";
 		this.toolTipPeople.SetToolTip(this.btVictim, "Victim");
 		this.btVictim.Click += new System.EventHandler(this.btMan_Click);
 		// 
@@ -243,7 +243,7 @@ public class FPeople : System.Windows.Forms.Form
 		this.btBombSquad.Size = new System.Drawing.Size(32, 32);
 		this.btBombSquad.iconInf.Subcategory = 16;
 		this.btBombSquad.TabIndex = 9;
-		this.btBombSquad.iconInf.Textt = "bomb squad";
+		this.btBombSquad.iconInf.Text = "bomb squad";
 		this.toolTipPeople.SetToolTip(this.btBombSquad, "Bomb squad");
 		this.btBombSquad.Click += new System.EventHandler(this.btMan_Click);
 		// 
@@ -259,7 +259,7 @@ public class FPeople : System.Windows.Forms.Form
 		this.btSoldier.Size = new System.Drawing.Size(32, 32);
 		this.btSoldier.iconInf.Subcategory = 16;
 		this.btSoldier.TabIndex = 10;
-		this.btSoldier.iconInf.Textt = "soldier";
+		this.btSoldier.iconInf.Text = "soldier";
 		this.toolTipPeople.SetToolTip(this.btSoldier, "Soldier");
 		this.btSoldier.Click += new System.EventHandler(this.btMan_Click);
 		// 

@@ -70,7 +70,7 @@ namespace Iconic
 			this.btDanger.iconInf.GrammarCat = "noun";
 			this.btDanger.iconInf.Index = 78;
 			this.btDanger.iconInf.Subcategory = 34;
-			this.btDanger.iconInf.Textt = "danger";
+			this.btDanger.iconInf.Text = "danger";
 			// 
 			// btExit
 			// 
@@ -84,7 +84,7 @@ namespace Iconic
 			this.btExit.iconInf.GrammarCat = "noun";
 			this.btExit.iconInf.Index = 79;
 			this.btExit.iconInf.Subcategory = 35;
-			this.btExit.iconInf.Textt = "exit";
+			this.btExit.iconInf.Text = "exit";
 			// 
 			// FSpecialSigns
 			// 

@@ -72,7 +72,7 @@ namespace Iconic
 			this.btNow.iconInf.GrammarCat = "adverb";
 			this.btNow.iconInf.Index = 105;
 			this.btNow.iconInf.Subcategory = 46;
-			this.btNow.iconInf.Textt = "now";
+			this.btNow.iconInf.Text = "now";
 			// 
 			// btToday
 			// 
@@ -86,7 +86,7 @@ namespace Iconic
 			this.btToday.iconInf.GrammarCat = "adverb";
 			this.btToday.iconInf.Index = 106;
 			this.btToday.iconInf.Subcategory = 46;
-			this.btToday.iconInf.Textt = "today";
+			this.btToday.iconInf.Text = "today";
 			// 
 			// btTomorrow
 			// 
@@ -100,7 +100,7 @@ namespace Iconic
 			this.btTomorrow.iconInf.GrammarCat = "adverb";
 			this.btTomorrow.iconInf.Index = 107;
 			this.btTomorrow.iconInf.Subcategory = 46;
-			this.btTomorrow.iconInf.Textt = "tomorrow";
+			this.btTomorrow.iconInf.Text = "tomorrow";
 			// 
 			// FTime
 			// 

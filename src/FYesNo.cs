@@ -70,7 +70,7 @@ namespace Iconic
 			this.btYes.iconInf.GrammarCat = "adverb";
 			this.btYes.iconInf.Index = 103;
 			this.btYes.iconInf.Subcategory = 44;
-			this.btYes.iconInf.Textt = "yes";
+			this.btYes.iconInf.Text = "yes";
 			// 
 			// btNo
 			// 
@@ -85,7 +85,7 @@ namespace Iconic
 			this.btNo.iconInf.Index = 104;
 			this.btNo.iconInf.Subcategory = 45;
 			// CText writes "There is no X" and "I can not Y" from a negation whose text is "not".
-			this.btNo.iconInf.Textt = "not";
+			this.btNo.iconInf.Text = "not";
 			// 
 			// FYesNo
 			// 

@@ -11,7 +11,7 @@ namespace Iconic
 		private string iName;
 		private int index;
 		private int subcategory;
-		private string textt;
+		private string text;
 
 		public int Category
 		{
@@ -43,10 +43,10 @@ namespace Iconic
 			set { subcategory = value; }
 		}
 
-		public string Textt
+		public string Text
 		{
-			get { return textt; }
-			set { textt = value; }
+			get { return text; }
+			set { text = value; }
 		}
 	}
 }

@@ -921,7 +921,7 @@ namespace Iconic
 			{
 				categories[categoriesIndex++] = ((IconicInformation)iter.Current).GrammarCat;
 				subcategories[subcategoriesIndex++] = ((IconicInformation)iter.Current).Subcategory;
-				words[wordsIndex++] = ((IconicInformation)iter.Current).Textt;
+				words[wordsIndex++] = ((IconicInformation)iter.Current).Text;
 			}
 
 			CText ct = new CText(sNouns, subcategories, articlesMatrix);			

@@ -82,7 +82,7 @@ namespace Iconic
 			this.btBulb.Size = new System.Drawing.Size(32, 32);
 			this.btBulb.iconInf.Subcategory = 32;
 			this.btBulb.TabIndex = 0;
-			this.btBulb.iconInf.Textt = "information";
+			this.btBulb.iconInf.Text = "information";
 			this.toolTipInformation.SetToolTip(this.btBulb, "Information");
 			this.btBulb.Click += new System.EventHandler(this.btBulb_Click);
 			// 
@@ -99,7 +99,7 @@ namespace Iconic
 			this.btPhone.Size = new System.Drawing.Size(32, 32);
 			this.btPhone.iconInf.Subcategory = 33;
 			this.btPhone.TabIndex = 1;
-			this.btPhone.iconInf.Textt = "phone";
+			this.btPhone.iconInf.Text = "phone";
 			this.toolTipInformation.SetToolTip(this.btPhone, "Telephone");
 			this.btPhone.Click += new System.EventHandler(this.btBulb_Click);
 			// 
@@ -116,7 +116,7 @@ namespace Iconic
 			this.btMobile.Size = new System.Drawing.Size(32, 32);
 			this.btMobile.iconInf.Subcategory = 33;
 			this.btMobile.TabIndex = 2;
-			this.btMobile.iconInf.Textt = "mobile phone";
+			this.btMobile.iconInf.Text = "mobile phone";
 			this.toolTipInformation.SetToolTip(this.btMobile, "Mobile phone");
 			this.btMobile.Click += new System.EventHandler(this.btBulb_Click);
 			// 
@@ -133,7 +133,7 @@ namespace Iconic
 			this.btComputer.Size = new System.Drawing.Size(32, 32);
 			this.btComputer.iconInf.Subcategory = 33;
 			this.btComputer.TabIndex = 3;
-			this.btComputer.iconInf.Textt = "computer";
+			this.btComputer.iconInf.Text = "computer";
 			this.toolTipInformation.SetToolTip(this.btComputer, "Computer");
 			this.btComputer.Click += new System.EventHandler(this.btBulb_Click);
 			// 
@@ -150,7 +150,7 @@ namespace Iconic
 			this.btTv.Size = new System.Drawing.Size(32, 32);
 			this.btTv.iconInf.Subcategory = 33;
 			this.btTv.TabIndex = 4;
-			this.btTv.iconInf.Textt = "tv";
+			this.btTv.iconInf.Text = "tv";
 			this.toolTipInformation.SetToolTip(this.btTv, "Tv");
 			this.btTv.Click += new System.EventHandler(this.btBulb_Click);
 			// 
@@ -167,7 +167,7 @@ namespace Iconic
 			this.btRadio.Size = new System.Drawing.Size(32, 32);
 			this.btRadio.iconInf.Subcategory = 33;
 			this.btRadio.TabIndex = 5;
-			this.btRadio.iconInf.Textt = "radio";
+			this.btRadio.iconInf.Text = "radio";
 			this.toolTipInformation.SetToolTip(this.btRadio, "Radio");
 			this.btRadio.Click += new System.EventHandler(this.btBulb_Click);
 			// 
@@ -269,7 +269,7 @@ namespace Iconic
 			this.btQuestion.Size = new System.Drawing.Size(32, 32);
 			this.btQuestion.iconInf.Subcategory = 42;
 			this.btQuestion.TabIndex = 0;
-			this.btQuestion.iconInf.Textt = "?";
+			this.btQuestion.iconInf.Text = "?";
 			this.toolTipIntonation.SetToolTip(this.btQuestion, "Question");
 			this.btQuestion.Click += new System.EventHandler(this.btExclamation_Click);
 			// 
@@ -286,7 +286,7 @@ namespace Iconic
 			this.btExclamation.Size = new System.Drawing.Size(32, 32);
 			this.btExclamation.iconInf.Subcategory = 43;
 			this.btExclamation.TabIndex = 1;
-			this.btExclamation.iconInf.Textt = "!";
+			this.btExclamation.iconInf.Text = "!";
 			this.toolTipIntonation.SetToolTip(this.btExclamation, "Eclamation");
 			this.btExclamation.Click += new System.EventHandler(this.btExclamation_Click);
 			// 

@@ -61,7 +61,7 @@ namespace Iconic.Tests
 
 		private CImageButton Icon(string text)
 		{
-			return Palette().Single(b => b.iconInf.Textt == text);
+			return Palette().Single(b => b.iconInf.Text == text);
 		}
 
 		private void Pick(string category, string text)
@@ -92,10 +92,10 @@ namespace Iconic.Tests
 			foreach (var category in categories)
 			{
 				Form palette = (Form)Activator.CreateInstance(category.Item2, form);
-				string[] expected = palette.Controls.OfType<CImageButton>().Select(b => b.iconInf.Textt).ToArray();
+				string[] expected = palette.Controls.OfType<CImageButton>().Select(b => b.iconInf.Text).ToArray();
 				Click(category.Item1);
 				Assert.NotEmpty(expected);
-				Assert.Equal(expected, Palette().Select(b => b.iconInf.Textt));
+				Assert.Equal(expected, Palette().Select(b => b.iconInf.Text));
 				Assert.All(Palette(), b => Assert.True(b.Visible));
 				// A click on the palette form's own background, beside its icons, adds nothing.
 				typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(palette, new object[] { EventArgs.Empty });
