@@ -27,12 +27,12 @@ namespace Iconic
 		/// </summary>
 		public string TemplatesChecking(string [] words,  string [] text)
 		{
-			int numbers = 0, verbs = 0;
+			int nouns = 0, verbs = 0;
 
 			for(int k = 0; k < words.Length; k++)
 			{
 				if(words[k].CompareTo("noun") == 0)
-					numbers++;
+					nouns++;
 			}
 
 			for(int k = 0; k < words.Length; k++)
@@ -41,7 +41,7 @@ namespace Iconic
 					verbs++;
 			}
 
-			if(numbers == 1 && verbs == 0)
+			if(nouns == 1 && verbs == 0)
 				if(words[0] != "adverb")
 					if(text[text.Length-1] != "?")
 					{

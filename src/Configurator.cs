@@ -92,8 +92,8 @@ namespace Iconic
 			string line = null;
 			while ((line = oReadFile.ReadLine()) != null)
 			{
-				Regex pettern = new Regex(" ");
-				string[] elements = pettern.Split(line);
+				Regex pattern = new Regex(" ");
+				string[] elements = pattern.Split(line);
 				this.semanticMatrix[Convert.ToByte(elements[0]),Convert.ToByte(elements[1])] = 1;
 			}
 			oReadFile.Close();
@@ -114,8 +114,8 @@ namespace Iconic
 			string line = null;
 			while ((line = oReadFile.ReadLine()) != null)
 			{
-				Regex pettern = new Regex(" ");
-				string[] elements = pettern.Split(line);
+				Regex pattern = new Regex(" ");
+				string[] elements = pattern.Split(line);
 				if(elements.Length == 3)
 					articlesMatrix[Convert.ToByte(elements[0]),Convert.ToByte(elements[1])] = elements[2];
 				else
@@ -135,8 +135,8 @@ namespace Iconic
 			string line = null;
 			while ((line = oReadFile.ReadLine()) != null)
 			{
-				Regex pettern = new Regex(" ");
-				nounFileElements = pettern.Split(line);
+				Regex pattern = new Regex(" ");
+				nounFileElements = pattern.Split(line);
 			}
 			oReadFile.Close();
 			return nounFileElements;

@@ -90,7 +90,7 @@ namespace Iconic{
 			this.btTank.iconInf.Text = "tank";
 			this.toolTipMilitary.SetToolTip(this.btTank, resources.GetString("btTank.ToolTip"));
 			this.btTank.Visible = ((bool)(resources.GetObject("btTank.Visible")));
-			this.btTank.Click += new System.EventHandler(this.btCriuser_Click);
+			this.btTank.Click += new System.EventHandler(this.btCruiser_Click);
 			// 
 			// btAirplane
 			// 
@@ -121,7 +121,7 @@ namespace Iconic{
 			this.btAirplane.iconInf.Text = "airplane";
 			this.toolTipMilitary.SetToolTip(this.btAirplane, resources.GetString("btAirplane.ToolTip"));
 			this.btAirplane.Visible = ((bool)(resources.GetObject("btAirplane.Visible")));
-			this.btAirplane.Click += new System.EventHandler(this.btCriuser_Click);
+			this.btAirplane.Click += new System.EventHandler(this.btCruiser_Click);
 			// 
 			// btBoat
 			// 
@@ -152,7 +152,7 @@ namespace Iconic{
 			this.btBoat.iconInf.Text = "boat";
 			this.toolTipMilitary.SetToolTip(this.btBoat, resources.GetString("btBoat.ToolTip"));
 			this.btBoat.Visible = ((bool)(resources.GetObject("btBoat.Visible")));
-			this.btBoat.Click += new System.EventHandler(this.btCriuser_Click);
+			this.btBoat.Click += new System.EventHandler(this.btCruiser_Click);
 			// 
 			// btHelicopter
 			// 
@@ -183,7 +183,7 @@ namespace Iconic{
 			this.btHelicopter.iconInf.Text = "helicopter";
 			this.toolTipMilitary.SetToolTip(this.btHelicopter, resources.GetString("btHelicopter.ToolTip"));
 			this.btHelicopter.Visible = ((bool)(resources.GetObject("btHelicopter.Visible")));
-			this.btHelicopter.Click += new System.EventHandler(this.btCriuser_Click);
+			this.btHelicopter.Click += new System.EventHandler(this.btCruiser_Click);
 			// 
 			// btFighter
 			// 
@@ -214,7 +214,7 @@ namespace Iconic{
 			this.btFighter.iconInf.Text = "fighter";
 			this.toolTipMilitary.SetToolTip(this.btFighter, resources.GetString("btFighter.ToolTip"));
 			this.btFighter.Visible = ((bool)(resources.GetObject("btFighter.Visible")));
-			this.btFighter.Click += new System.EventHandler(this.btCriuser_Click);
+			this.btFighter.Click += new System.EventHandler(this.btCruiser_Click);
 			// 
 			// btSubmarine
 			// 
@@ -245,7 +245,7 @@ namespace Iconic{
 			this.btSubmarine.iconInf.Text = "submarine";
 			this.toolTipMilitary.SetToolTip(this.btSubmarine, resources.GetString("btSubmarine.ToolTip"));
 			this.btSubmarine.Visible = ((bool)(resources.GetObject("btSubmarine.Visible")));
-			this.btSubmarine.Click += new System.EventHandler(this.btCriuser_Click);
+			this.btSubmarine.Click += new System.EventHandler(this.btCruiser_Click);
 			// 
 			// btCruiser
 			// 
@@ -276,7 +276,7 @@ namespace Iconic{
 			this.btCruiser.iconInf.Text = "cruiser";
 			this.toolTipMilitary.SetToolTip(this.btCruiser, resources.GetString("btCruiser.ToolTip"));
 			this.btCruiser.Visible = ((bool)(resources.GetObject("btCruiser.Visible")));
-			this.btCruiser.Click += new System.EventHandler(this.btCriuser_Click);
+			this.btCruiser.Click += new System.EventHandler(this.btCruiser_Click);
 			// 
 			// FMilitary
 			// 
@@ -322,7 +322,7 @@ namespace Iconic{
 		/// every subscriber is a CImageButton; wiring it to another control type throws
 		/// InvalidCastException.
 		/// </summary>
-		private void btCriuser_Click(object sender, System.EventArgs e)
+		private void btCruiser_Click(object sender, System.EventArgs e)
 		{
 			parentF.SetImage((CImageButton)sender);
 		}

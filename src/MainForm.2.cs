@@ -510,7 +510,7 @@ namespace Iconic
 	// 
 	this.timerCursor.Enabled = true;
 	this.timerCursor.Interval = 500;
-	this.timerCursor.Tick += new System.EventHandler(this.timer1_Tick);
+	this.timerCursor.Tick += new System.EventHandler(this.timerCursor_Tick);
 	// 
 	// button1
 	// 
@@ -708,7 +708,7 @@ namespace Iconic
 			loadIcons(fm);
 		}
 
-		private void timer1_Tick(object sender, System.EventArgs e)
+		private void timerCursor_Tick(object sender, System.EventArgs e)
 		{
 			lbCursor.Visible = !lbCursor.Visible;		
 		}
