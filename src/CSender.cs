@@ -28,13 +28,8 @@ namespace Iconic
 			try
 			{
 				this.mySocWorker = new Socket(AddressFamily.InterNetwork, SocketType.Stream, ProtocolType.Tcp);
-				string host = adr;
-				string port ="8221";
-				
-				// Port is fixed; ToInt16 caps it at 32767.
-				int iPort = System.Convert.ToInt16(port, 10);
-				IPAddress ip = IPAddress.Parse(host);
-				IPEndPoint ipEnd=new IPEndPoint(ip, iPort);
+				IPAddress ip = IPAddress.Parse(adr);
+				IPEndPoint ipEnd=new IPEndPoint(ip, 8221);
 				// Only SocketException is caught; a malformed address makes IPAddress.Parse throw
 				// FormatException to the caller.
 				this.mySocWorker.Connect(ipEnd);
@@ -49,10 +44,9 @@ namespace Iconic
 		{
 			try
 			{
-				object val = (object)myText;
 				// ASCII encoding turns non-ASCII characters into "?"; no delimiter is added, so
 				// the receiver cannot split messages.
-				Byte[] byData = System.Text.Encoding.ASCII.GetBytes(val.ToString());
+				Byte[] byData = System.Text.Encoding.ASCII.GetBytes(myText);
 				// Throws NullReferenceException if Connect was never called.
 				mySocWorker.Send(byData);
 			}

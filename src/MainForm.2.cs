@@ -914,14 +914,12 @@ namespace Iconic
 			string[] words = new string[list.Count];
 
 			IEnumerator iter = list.GetEnumerator();
-			int categoriesIndex = 0;
-			int subcategoriesIndex = 0;
-			int wordsIndex = 0;
+			int index = 0;
 			while (iter.MoveNext())
 			{
-				categories[categoriesIndex++] = ((IconicInformation)iter.Current).GrammarCat;
-				subcategories[subcategoriesIndex++] = ((IconicInformation)iter.Current).Subcategory;
-				words[wordsIndex++] = ((IconicInformation)iter.Current).Text;
+				categories[index] = ((IconicInformation)iter.Current).GrammarCat;
+				subcategories[index] = ((IconicInformation)iter.Current).Subcategory;
+				words[index++] = ((IconicInformation)iter.Current).Text;
 			}
 
 			CText ct = new CText(sNouns, subcategories, articlesMatrix);			
@@ -960,7 +958,7 @@ namespace Iconic
 		{
 			if (list.Count==0) return;
 			// Filtering depends on the last icon in the list, not on the icon before the cursor.
-			IconicInformation ii = (IconicInformation)list.ToArray()[list.Count-1];
+			IconicInformation ii = (IconicInformation)list[list.Count-1];
 			int no = ii.Subcategory;
 			IEnumerator iter = pnCurrentCat.Controls.GetEnumerator();
 			int [,] semantic = Configurator.GetInstance().GetSemanticMatrix();
@@ -995,14 +993,13 @@ namespace Iconic
 				if (!(c is CImageButton))
 					continue;
 				CImageButton cib = (CImageButton)c;
-				object obj = new CImageButton();
-				CImageButton cibAux = (CImageButton)obj;
+				CImageButton cibAux = new CImageButton();
 				cibAux.Size = c.Size;
 				cibAux.iconInf = cib.iconInf;
 				
 				cibAux.Left = c.Left;
 				cibAux.Top = c.Top;
-				cibAux.Image = ((CImageButton)c).Image;
+				cibAux.Image = cib.Image;
 				// Copies get imageButtonClick, which adds the icon to the message, rather than
 				// whatever handler the source button has.
 				cibAux.Click += new System.EventHandler(imageButtonClick);
